@@ -44,5 +44,26 @@ namespace pc_dorsafen.Forms
 		private Label statusLabel;
 		private Label versionLabel;
 		private Timer animationTimer;
+
+		public LoginForm()
+		{
+			InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			components = new Container();
+			borderlessForm = new Guna2BorderlessForm(components) { ContainerControl = this };
+			titleLabel = new Label { Location = new Point(20, 20), Text = "Login" };
+			usernameTextBox = new Guna2TextBox { Location = new Point(20, 60), Width = 260 };
+			passwordTextBox = new Guna2TextBox { Location = new Point(20, 100), Width = 260, PasswordChar = '*' };
+			loginButton = new Guna2Button { Location = new Point(20, 140), Width = 260, Text = "Login" };
+			statusLabel = new Label { Location = new Point(20, 180) };
+			versionLabel = new Label { Location = new Point(20, 270), Text = Versioning.VersionInfo.ProductVersion };
+			closeControlBox = new Guna2ControlBox { Location = new Point(270, 0), Width = 30 };
+			animationTimer = new Timer(components);
+			ClientSize = new Size(300, 300);
+			Controls.AddRange(new Control[] { titleLabel, usernameTextBox, passwordTextBox, loginButton, statusLabel, versionLabel, closeControlBox });
+		}
 	}
 }

@@ -1,0 +1,25 @@
+// Stands in for the Guna.UI2.WinForms package, which no registry here serves: only what LoginForm uses.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Guna.UI2.WinForms
+{
+	public class Guna2TextBox : TextBox { }
+
+	public class Guna2Button : Button { }
+
+	public class Guna2ControlBox : Button
+	{
+		public Guna2ControlBox() { Text = "X"; }
+
+		protected override void OnClick(EventArgs e) { base.OnClick(e); FindForm().Close(); }
+	}
+
+	public class Guna2BorderlessForm : Component
+	{
+		public Guna2BorderlessForm(IContainer container) { container.Add(this); }
+
+		public Form ContainerControl { set { value.FormBorderStyle = FormBorderStyle.None; } }
+	}
+}
