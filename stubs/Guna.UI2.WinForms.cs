@@ -1,5 +1,4 @@
-// Stands in for the Guna.UI2.WinForms package, which no registry here serves: only what LoginForm uses.
-using System;
+// Stand-in for the Guna.UI2.WinForms package: only what LoginForm uses.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -11,9 +10,11 @@ namespace Guna.UI2.WinForms
 
 	public class Guna2ControlBox : Button
 	{
-		public Guna2ControlBox() { Text = "X"; }
-
-		protected override void OnClick(EventArgs e) { base.OnClick(e); FindForm().Close(); }
+		public Guna2ControlBox()
+		{
+			Text = "X";
+			Click += (sender, e) => FindForm().Close();
+		}
 	}
 
 	public class Guna2BorderlessForm : Component

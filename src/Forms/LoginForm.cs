@@ -48,6 +48,57 @@ namespace pc_dorsafen.Forms
 		public LoginForm()
 		{
 			InitializeComponent();
+			_random = new System.Random();
+			_particlePositions = new PointF[MaxParticles];
+			_particleVelocities = new PointF[MaxParticles];
+			_particleSizes = new float[MaxParticles];
+			_particleAlphas = new float[MaxParticles];
+			_particleSpeeds = new float[MaxParticles];
+			_particlePhases = new float[MaxParticles];
+			_trailPoints = new PointF[MaxParticles];
+			_accentColor = Color.DeepSkyBlue;
+			for (int i = 0; i < MaxParticles; i++)
+			{
+				double angle = _random.NextDouble() * Math.PI * 2;
+				_particlePositions[i] = _trailPoints[i] = new PointF(_random.Next(ClientSize.Width), _random.Next(ClientSize.Height));
+				_particleVelocities[i] = new PointF((float)Math.Cos(angle), (float)Math.Sin(angle));
+				_particleSizes[i] = 1 + (float)_random.NextDouble() * 2;
+				_particleSpeeds[i] = 0.5f + (float)_random.NextDouble();
+				_particlePhases[i] = (float)angle;
+			}
+		}
+
+		private void AnimationTimer_Tick(object sender, EventArgs e)
+		{
+			for (int i = 0; i < MaxParticles; i++)
+			{
+				PointF p = _trailPoints[i] = _particlePositions[i], v = _particleVelocities[i];
+				p.X += v.X * _particleSpeeds[i];
+				p.Y += v.Y * _particleSpeeds[i];
+				if (p.X < 0 || p.X > ClientSize.Width) v.X = -v.X;
+				if (p.Y < 0 || p.Y > ClientSize.Height) v.Y = -v.Y;
+				_particlePositions[i] = p;
+				_particleVelocities[i] = v;
+				_particlePhases[i] += 0.05f;
+				_particleAlphas[i] = (float)(1 + Math.Sin(_particlePhases[i])) / 2;
+			}
+			Invalidate();
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			using (Pen linkPen = new Pen(Color.FromArgb(40, _accentColor)))
+				for (int i = 0; i < MaxParticles; i++)
+					for (int j = i + 1; j < MaxParticles; j++)
+					{
+						PointF a = _particlePositions[i], b = _particlePositions[j];
+						if ((a.X - b.X) * (a.X - b.X) + (a.Y - b.Y) * (a.Y - b.Y) < LinkDistance * LinkDistance)
+							e.Graphics.DrawLine(linkPen, a, b);
+					}
+			for (int i = 0; i < MaxParticles; i++)
+				using (Pen pen = new Pen(Color.FromArgb((int)(_particleAlphas[i] * 255), _accentColor), _particleSizes[i]))
+					e.Graphics.DrawLine(pen, _trailPoints[i], _particlePositions[i]);
 		}
 
 		private void InitializeComponent()
@@ -61,7 +112,9 @@ namespace pc_dorsafen.Forms
 			statusLabel = new Label { Location = new Point(20, 180) };
 			versionLabel = new Label { Location = new Point(20, 270), Text = Versioning.VersionInfo.ProductVersion };
 			closeControlBox = new Guna2ControlBox { Location = new Point(270, 0), Width = 30 };
-			animationTimer = new Timer(components);
+			animationTimer = new Timer(components) { Interval = 20, Enabled = true };
+			animationTimer.Tick += AnimationTimer_Tick;
+			DoubleBuffered = true;
 			ClientSize = new Size(300, 300);
 			Controls.AddRange(new Control[] { titleLabel, usernameTextBox, passwordTextBox, loginButton, statusLabel, versionLabel, closeControlBox });
 		}
