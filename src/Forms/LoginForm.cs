@@ -20,7 +20,7 @@ namespace pc_dorsafen.Forms
 		public static PlRdJaAeAbTbplmvqaHrfBJqsMgtTnCexmLhgrbqbsQuHWZNrIZpdiInBBLWTgkmyODdzeoYZqpNLpIwMtclnmbpDyFEGewUhDWTsWnmtbqMSUBmTojAeYZlNnAayKsUUvFisPdQfPSmWoxIXtKrUVQiDLffwnOIJwRxosUektvogNpyPRdfZaZZExEHJYuSbjCzxauEyGgBzBbQvHpEjIJIwSSROmumYDmXkPbPxzGtTyzcvOlcIPIsAUcEiCQlmUDWoeGGFAhJcqPYtPwZbsEiUUxqMwGUJugZUCNqhFwiHZqkeelsfQkTqubuHpTiTnaHjQdQbfRwVvAVDmlIlo.OTkmJAAtJSLnouZJaoauqZYOYUTgRuelXFygwWhDpIwZKIhgWTlXHQXOVwoPHuBoNAqIWSmegxfIDYdpMNkYigDgIJlaHsVVhhmksyjdGhQkLolXtZcTjDgHWjanGmxOBkAvMTXnDgrbptvtxoHHpbLEbEnjyWxtJcIBOQkAcPqdlerCNGPsFPyzyWthFOOGJXrnLUFHdhFALIsWmLvSheOUDicRwdUnaJtnNeRTbioyjYOPEwUUtWzEjxJDRNkamrAboejiTBQZQqKFtnnZiaUdkPequncnXolRxMAznLaRfAOTMejEAkRlxwRzaTOFyDbBeThHMNMxadXJalDqeyNMxaubUbztXutCymOTWCRMxuluyizOpxBaQpeeygMLotzFKvlN Account;
 		private const int MaxParticles = 100;
 		private const int LinkDistance = 90;
-		private readonly System.Random _random;
+		private readonly Random _random;
 		/// <summary>
 		/// Per-particle state is split across these parallel arrays; one index must mean the same
 		/// particle in each.
@@ -33,7 +33,7 @@ namespace pc_dorsafen.Forms
 		private readonly float[] _particlePhases;
 		private readonly PointF[] _trailPoints;
 		private SoundPlayer _soundPlayer;
-		private System.Drawing.Color _accentColor;
+		private Color _accentColor;
 		private IContainer components;
 		private Guna2BorderlessForm borderlessForm;
 		private Guna2TextBox usernameTextBox;
@@ -48,7 +48,7 @@ namespace pc_dorsafen.Forms
 		public LoginForm()
 		{
 			InitializeComponent();
-			_random = new System.Random();
+			_random = new Random();
 			_particlePositions = new PointF[MaxParticles];
 			_particleVelocities = new PointF[MaxParticles];
 			_particleSizes = new float[MaxParticles];
