@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 
 namespace pc_dorsafen.Native
 {
-    internal class NativeMethods
-    {
+	internal class NativeMethods
+	{
 		[DllImport("user32.dll")]
 		public static extern bool PostMessage(IntPtr hWnd, uint Msg, int wParam, int lParam);
 
@@ -20,5 +20,5 @@ namespace pc_dorsafen.Native
 
 		[DllImport("user32", SetLastError = true)]
 		public static extern bool UnregisterHotKey(IntPtr hWnd, int id);
-    }
+	}
 }
